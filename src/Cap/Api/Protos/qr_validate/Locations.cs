@@ -20,9 +20,9 @@ public sealed class Locations : pb::IMessage<Locations>, pb::IBufferMessage {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 2 in the descriptor's message list, which must follow the order of messages in the
+    // Index 1 in the descriptor's message list, which must follow the order of messages in the
     // .proto.
-    get { return global::Cap.Api.Protos.qr_validate.QrValidateReflection.Descriptor.MessageTypes[2]; }
+    get { return global::Cap.Api.Protos.qr_validate.QrValidateReflection.Descriptor.MessageTypes[1]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -16,9 +16,9 @@ namespace Cap.Api.Protos.qr_validate {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 3 is this message's position among the file's message types, so reordering messages
+      // Index 2 is this message's position among the file's message types, so reordering messages
       // in the schema changes it.
-      get { return global::Cap.Api.Protos.qr_validate.QrValidateReflection.Descriptor.MessageTypes[3]; }
+      get { return global::Cap.Api.Protos.qr_validate.QrValidateReflection.Descriptor.MessageTypes[2]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -437,8 +437,8 @@ namespace Cap.Api.Protos.qr_validate {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 4 is the message type after Sanses in the same file descriptor.
-      get { return global::Cap.Api.Protos.qr_validate.QrValidateReflection.Descriptor.MessageTypes[4]; }
+      // Index 3 is the message type after Sanses in the same file descriptor.
+      get { return global::Cap.Api.Protos.qr_validate.QrValidateReflection.Descriptor.MessageTypes[3]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -21,9 +21,9 @@ public sealed class ValidateQrResponse : pb::IMessage<ValidateQrResponse>, pb::I
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Index 1 is this message's position in the file descriptor's message list, so reordering
+    // Index 0 is this message's position in the file descriptor's message list, so reordering
     // messages in the .proto shifts it.
-    get { return global::Cap.Api.Protos.qr_validate.QrValidateReflection.Descriptor.MessageTypes[1]; }
+    get { return global::Cap.Api.Protos.qr_validate.QrValidateReflection.Descriptor.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
