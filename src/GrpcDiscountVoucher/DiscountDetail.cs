@@ -25,7 +25,7 @@ namespace GrpcDiscountVoucher {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc doesn't know how to generate nullable attributes")]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::GrpcDiscountVoucher.DiscountVoucherReflection.Descriptor.MessageTypes[4]; }
+      get { return global::GrpcDiscountVoucher.DiscountVoucherReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "protoc doesn't know how to generate nullable attributes")]

@@ -27,9 +27,9 @@ public sealed partial class Setting : pb::IMessage<Setting>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // The index 5 is this message's position among the message types in the generated file
+      // The index 2 is this message's position among the message types in the generated file
       // descriptor. It has to stay in step with the order of declarations in the .proto file.
-      get { return global::GrpcSettings.SettingsReflection.Descriptor.MessageTypes[5]; }
+      get { return global::GrpcSettings.SettingsReflection.Descriptor.MessageTypes[2]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
