@@ -23,7 +23,7 @@ public sealed class RegisterConfigRequest : pb::IMessage<RegisterConfigRequest>
   public static pbr::MessageDescriptor Descriptor {
     // The index is this type's position in the file descriptor's message list and must stay in
     // step with the schema order.
-    get { return MessageReflection.Descriptor.MessageTypes[5]; }
+    get { return MessageReflection.Descriptor.MessageTypes[0]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -261,8 +261,8 @@ public sealed class RegisterConfigResponse : pb::IMessage<RegisterConfigResponse
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    // Position 6 in the same descriptor list, directly after the request.
-    get { return MessageReflection.Descriptor.MessageTypes[6]; }
+    // Position 1 in the same descriptor list, directly after the request.
+    get { return MessageReflection.Descriptor.MessageTypes[1]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
