@@ -16,6 +16,8 @@ public class IdentityMessageTests
         Assert.Null(auth.RefreshTokenExpiresIn);
         var born = Timestamp.FromDateTime(new DateTime(1990, 5, 17, 0, 0, 0, DateTimeKind.Utc));
         Assert.Equal(born, Helpers.RoundTrip(new RegisterByUserPassRequest { UserName = "ali", Password = "p", DateOfBirth = born }).DateOfBirth);
+        Assert.Equal("", Helpers.RoundTrip(new RegisterOrAutenticateByMobileRequest { Mobile = "0912", Token = "t", FirstName = "", DateOfBirth = born }).FirstName);
+        Assert.Null(Helpers.RoundTrip(new RegisterOrAutenticateByEmailRequest { Email = "a@b.c", Token = "t", Mobile = "0912" }).FirstName);
         var users = Helpers.RoundTrip(new GetUsersRequest { UsersBulk = new UsersBulk { UserIds = { "1", "2" }, Filter = "" } });
         Assert.Equal(GetUsersRequest.InqueryOneofCase.UsersBulk, users.InqueryCase);
         Assert.True(users.UsersBulk.HasFilter);

@@ -44,6 +44,7 @@ public class QrMessageTests
         var response = Helpers.RoundTrip(new ValidateQrResponse { Outcome = 1, Message = "ok", Color = "green", Qty = 2 });
         Assert.Null(response.LineNo);
         Assert.Null(response.SeatNo);
+        Helpers.RoundTrip(new Validator { Id = 5, ValidatorName = "gate", ValidatorGroupId = 0 });
     }
 
     [Fact]
