@@ -195,7 +195,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearDriverNr() {
-      _hasBits0 &= -2;
+      _hasBits0 &= ~1;
     }
 
     [DebuggerNonUserCode]
@@ -243,7 +243,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearDirection() {
-      _hasBits0 &= -3;
+      _hasBits0 &= ~2;
     }
 
     [DebuggerNonUserCode]
@@ -277,7 +277,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearSimType() {
-      _hasBits0 &= -5;
+      _hasBits0 &= ~4;
     }
 
     [DebuggerNonUserCode]
@@ -297,7 +297,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearSimOperator() {
-      _hasBits0 &= -9;
+      _hasBits0 &= ~8;
     }
 
     [DebuggerNonUserCode]
@@ -317,7 +317,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearSimCredit() {
-      _hasBits0 &= -17;
+      _hasBits0 &= ~16;
     }
 
     [DebuggerNonUserCode]
@@ -337,7 +337,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearDeviceNr() {
-      _hasBits0 &= -33;
+      _hasBits0 &= ~32;
     }
 
     [DebuggerNonUserCode]
@@ -392,7 +392,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearMaxGpsSpeed() {
-      _hasBits0 &= -65;
+      _hasBits0 &= ~64;
     }
 
     [DebuggerNonUserCode]
@@ -419,7 +419,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearGpsStatus() {
-      _hasBits0 &= -129;
+      _hasBits0 &= ~128;
     }
 
     [DebuggerNonUserCode]
@@ -467,7 +467,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearGSensor() {
-      _hasBits0 &= -257;
+      _hasBits0 &= ~256;
     }
 
     [DebuggerNonUserCode]
@@ -487,7 +487,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearEngingeTotalOperation() {
-      _hasBits0 &= -513;
+      _hasBits0 &= ~512;
     }
 
     [DebuggerNonUserCode]
@@ -507,7 +507,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearHighResolutionVehicleDistance() {
-      _hasBits0 &= -1025;
+      _hasBits0 &= ~1024;
     }
 
     [DebuggerNonUserCode]
@@ -527,7 +527,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearBatteryVoltage() {
-      _hasBits0 &= -2049;
+      _hasBits0 &= ~2048;
     }
 
     [DebuggerNonUserCode]
@@ -554,7 +554,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearAccStatus() {
-      _hasBits0 &= -4097;
+      _hasBits0 &= ~4096;
     }
 
     [DebuggerNonUserCode]
@@ -574,7 +574,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearOfflineSaveSeconds() {
-      _hasBits0 &= -8193;
+      _hasBits0 &= ~8192;
     }
 
     [DebuggerNonUserCode]
@@ -594,7 +594,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearOfflineSendSeconds() {
-      _hasBits0 &= -16385;
+      _hasBits0 &= ~16384;
     }
 
     [DebuggerNonUserCode]
@@ -614,7 +614,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearOfflineMaxDegrees() {
-      _hasBits0 &= -32769;
+      _hasBits0 &= ~32768;
     }
 
     [DebuggerNonUserCode]
@@ -634,7 +634,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearOfflineMaxMeters() {
-      _hasBits0 &= -65537;
+      _hasBits0 &= ~65536;
     }
 
     [DebuggerNonUserCode]
@@ -661,7 +661,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearBatteryPercentage() {
-      _hasBits0 &= -131073;
+      _hasBits0 &= ~131072;
     }
 
     [DebuggerNonUserCode]
@@ -681,7 +681,7 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public void ClearIsAfcValid() {
-      _hasBits0 &= -262145;
+      _hasBits0 &= ~262144;
     }
 
     [DebuggerNonUserCode]
@@ -781,88 +781,88 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public override int GetHashCode() {
-      int num = 1;
+      int hash = 1;
       if (SentTime.Length != 0)
-        num ^= SentTime.GetHashCode();
+        hash ^= SentTime.GetHashCode();
       if (DeviceDateTime.Length != 0)
-        num ^= DeviceDateTime.GetHashCode();
+        hash ^= DeviceDateTime.GetHashCode();
       if (HasDriverNr)
-        num ^= DriverNr.GetHashCode();
+        hash ^= DriverNr.GetHashCode();
       if (BusSnr != 0)
-        num ^= BusSnr.GetHashCode();
+        hash ^= BusSnr.GetHashCode();
       if (BusNr != 0)
-        num ^= BusNr.GetHashCode();
+        hash ^= BusNr.GetHashCode();
       if (LineNr != 0)
-        num ^= LineNr.GetHashCode();
+        hash ^= LineNr.GetHashCode();
       if (stationNr_ != null)
-        num ^= StationNr.GetHashCode();
+        hash ^= StationNr.GetHashCode();
       if (HasDirection)
-        num ^= Direction.GetHashCode();
+        hash ^= Direction.GetHashCode();
       if (Imei.Length != 0)
-        num ^= Imei.GetHashCode();
+        hash ^= Imei.GetHashCode();
       if (SysCode != 0)
-        num ^= SysCode.GetHashCode();
+        hash ^= SysCode.GetHashCode();
       if (HasSimType)
-        num ^= SimType.GetHashCode();
+        hash ^= SimType.GetHashCode();
       if (HasSimOperator)
-        num ^= SimOperator.GetHashCode();
+        hash ^= SimOperator.GetHashCode();
       if (HasSimCredit)
-        num ^= SimCredit.GetHashCode();
+        hash ^= SimCredit.GetHashCode();
       if (HasDeviceNr)
-        num ^= DeviceNr.GetHashCode();
+        hash ^= DeviceNr.GetHashCode();
       if (DeviceSnr != 0)
-        num ^= DeviceSnr.GetHashCode();
+        hash ^= DeviceSnr.GetHashCode();
       if (sysVersion_ != null)
-        num ^= SysVersion.GetHashCode();
+        hash ^= SysVersion.GetHashCode();
       if (EventCode != 0)
-        num ^= EventCode.GetHashCode();
+        hash ^= EventCode.GetHashCode();
       if (SiteCode != 0)
-        num ^= SiteCode.GetHashCode();
+        hash ^= SiteCode.GetHashCode();
       if (GpsSpeed != 0)
-        num ^= GpsSpeed.GetHashCode();
+        hash ^= GpsSpeed.GetHashCode();
       if (HasMaxGpsSpeed)
-        num ^= MaxGpsSpeed.GetHashCode();
+        hash ^= MaxGpsSpeed.GetHashCode();
       if (TotalTraveledGps != 0L)
-        num ^= TotalTraveledGps.GetHashCode();
+        hash ^= TotalTraveledGps.GetHashCode();
       if (HasGpsStatus)
-        num ^= GpsStatus.GetHashCode();
+        hash ^= GpsStatus.GetHashCode();
       if (Latitude != 0f)
-        num ^= ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Latitude);
+        hash ^= ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Latitude);
       if (Longitude != 0f)
-        num ^= ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Longitude);
+        hash ^= ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(Longitude);
       if (Altitude != 0)
-        num ^= Altitude.GetHashCode();
+        hash ^= Altitude.GetHashCode();
       if (Bearing != 0)
-        num ^= Bearing.GetHashCode();
+        hash ^= Bearing.GetHashCode();
       if (HasGSensor)
-        num ^= ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(GSensor);
+        hash ^= ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(GSensor);
       if (HasEngingeTotalOperation)
-        num ^= EngingeTotalOperation.GetHashCode();
+        hash ^= EngingeTotalOperation.GetHashCode();
       if (HasHighResolutionVehicleDistance)
-        num ^= HighResolutionVehicleDistance.GetHashCode();
+        hash ^= HighResolutionVehicleDistance.GetHashCode();
       if (HasBatteryVoltage)
-        num ^= ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(BatteryVoltage);
+        hash ^= ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(BatteryVoltage);
       if (DeviceType != 0)
-        num ^= DeviceType.GetHashCode();
+        hash ^= DeviceType.GetHashCode();
       if (HasAccStatus)
-        num ^= AccStatus.GetHashCode();
+        hash ^= AccStatus.GetHashCode();
       if (HasOfflineSaveSeconds)
-        num ^= OfflineSaveSeconds.GetHashCode();
+        hash ^= OfflineSaveSeconds.GetHashCode();
       if (HasOfflineSendSeconds)
-        num ^= OfflineSendSeconds.GetHashCode();
+        hash ^= OfflineSendSeconds.GetHashCode();
       if (HasOfflineMaxDegrees)
-        num ^= OfflineMaxDegrees.GetHashCode();
+        hash ^= OfflineMaxDegrees.GetHashCode();
       if (HasOfflineMaxMeters)
-        num ^= OfflineMaxMeters.GetHashCode();
+        hash ^= OfflineMaxMeters.GetHashCode();
       if (simCardNumber_ != null)
-        num ^= SimCardNumber.GetHashCode();
+        hash ^= SimCardNumber.GetHashCode();
       if (HasBatteryPercentage)
-        num ^= BatteryPercentage.GetHashCode();
+        hash ^= BatteryPercentage.GetHashCode();
       if (HasIsAfcValid)
-        num ^= IsAfcValid.GetHashCode();
+        hash ^= IsAfcValid.GetHashCode();
       if (_unknownFields != null)
-        num ^= _unknownFields.GetHashCode();
-      return num;
+        hash ^= _unknownFields.GetHashCode();
+      return hash;
     }
 
     [DebuggerNonUserCode]
@@ -1038,88 +1038,88 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     public int CalculateSize() {
-      int num = 0;
+      int size = 0;
       if (SentTime.Length != 0)
-        num += 1 + CodedOutputStream.ComputeStringSize(SentTime);
+        size += 1 + CodedOutputStream.ComputeStringSize(SentTime);
       if (DeviceDateTime.Length != 0)
-        num += 1 + CodedOutputStream.ComputeStringSize(DeviceDateTime);
+        size += 1 + CodedOutputStream.ComputeStringSize(DeviceDateTime);
       if (HasDriverNr)
-        num += 1 + CodedOutputStream.ComputeInt32Size(DriverNr);
+        size += 1 + CodedOutputStream.ComputeInt32Size(DriverNr);
       if (BusSnr != 0)
-        num += 1 + CodedOutputStream.ComputeInt32Size(BusSnr);
+        size += 1 + CodedOutputStream.ComputeInt32Size(BusSnr);
       if (BusNr != 0)
-        num += 1 + CodedOutputStream.ComputeInt32Size(BusNr);
+        size += 1 + CodedOutputStream.ComputeInt32Size(BusNr);
       if (LineNr != 0)
-        num += 1 + CodedOutputStream.ComputeInt32Size(LineNr);
+        size += 1 + CodedOutputStream.ComputeInt32Size(LineNr);
       if (stationNr_ != null)
-        num += _single_stationNr_codec.CalculateSizeWithTag(StationNr);
+        size += _single_stationNr_codec.CalculateSizeWithTag(StationNr);
       if (HasDirection)
-        num += 1 + CodedOutputStream.ComputeInt32Size(Direction);
+        size += 1 + CodedOutputStream.ComputeInt32Size(Direction);
       if (Imei.Length != 0)
-        num += 1 + CodedOutputStream.ComputeStringSize(Imei);
+        size += 1 + CodedOutputStream.ComputeStringSize(Imei);
       if (SysCode != 0)
-        num += 1 + CodedOutputStream.ComputeInt32Size(SysCode);
+        size += 1 + CodedOutputStream.ComputeInt32Size(SysCode);
       if (HasSimType)
-        num += 1 + CodedOutputStream.ComputeInt32Size(SimType);
+        size += 1 + CodedOutputStream.ComputeInt32Size(SimType);
       if (HasSimOperator)
-        num += 1 + CodedOutputStream.ComputeInt32Size(SimOperator);
+        size += 1 + CodedOutputStream.ComputeInt32Size(SimOperator);
       if (HasSimCredit)
-        num += 1 + CodedOutputStream.ComputeInt64Size(SimCredit);
+        size += 1 + CodedOutputStream.ComputeInt64Size(SimCredit);
       if (HasDeviceNr)
-        num += 1 + CodedOutputStream.ComputeInt32Size(DeviceNr);
+        size += 1 + CodedOutputStream.ComputeInt32Size(DeviceNr);
       if (DeviceSnr != 0)
-        num += 1 + CodedOutputStream.ComputeInt32Size(DeviceSnr);
+        size += 1 + CodedOutputStream.ComputeInt32Size(DeviceSnr);
       if (sysVersion_ != null)
-        num += _single_sysVersion_codec.CalculateSizeWithTag(SysVersion);
+        size += _single_sysVersion_codec.CalculateSizeWithTag(SysVersion);
       if (EventCode != 0)
-        num += 2 + CodedOutputStream.ComputeInt32Size(EventCode);
+        size += 2 + CodedOutputStream.ComputeInt32Size(EventCode);
       if (SiteCode != 0)
-        num += 2 + CodedOutputStream.ComputeInt32Size(SiteCode);
+        size += 2 + CodedOutputStream.ComputeInt32Size(SiteCode);
       if (GpsSpeed != 0)
-        num += 2 + CodedOutputStream.ComputeInt32Size(GpsSpeed);
+        size += 2 + CodedOutputStream.ComputeInt32Size(GpsSpeed);
       if (HasMaxGpsSpeed)
-        num += 2 + CodedOutputStream.ComputeInt32Size(MaxGpsSpeed);
+        size += 2 + CodedOutputStream.ComputeInt32Size(MaxGpsSpeed);
       if (TotalTraveledGps != 0L)
-        num += 2 + CodedOutputStream.ComputeInt64Size(TotalTraveledGps);
+        size += 2 + CodedOutputStream.ComputeInt64Size(TotalTraveledGps);
       if (HasGpsStatus)
-        num += 2 + CodedOutputStream.ComputeInt32Size(GpsStatus);
+        size += 2 + CodedOutputStream.ComputeInt32Size(GpsStatus);
       if (Latitude != 0f)
-        num += 6;
+        size += 6;
       if (Longitude != 0f)
-        num += 6;
+        size += 6;
       if (Altitude != 0)
-        num += 2 + CodedOutputStream.ComputeInt32Size(Altitude);
+        size += 2 + CodedOutputStream.ComputeInt32Size(Altitude);
       if (Bearing != 0)
-        num += 2 + CodedOutputStream.ComputeInt32Size(Bearing);
+        size += 2 + CodedOutputStream.ComputeInt32Size(Bearing);
       if (HasGSensor)
-        num += 6;
+        size += 6;
       if (HasEngingeTotalOperation)
-        num += 2 + CodedOutputStream.ComputeInt64Size(EngingeTotalOperation);
+        size += 2 + CodedOutputStream.ComputeInt64Size(EngingeTotalOperation);
       if (HasHighResolutionVehicleDistance)
-        num += 2 + CodedOutputStream.ComputeInt64Size(HighResolutionVehicleDistance);
+        size += 2 + CodedOutputStream.ComputeInt64Size(HighResolutionVehicleDistance);
       if (HasBatteryVoltage)
-        num += 6;
+        size += 6;
       if (DeviceType != 0)
-        num += 2 + CodedOutputStream.ComputeInt32Size(DeviceType);
+        size += 2 + CodedOutputStream.ComputeInt32Size(DeviceType);
       if (HasAccStatus)
-        num += 2 + CodedOutputStream.ComputeInt32Size(AccStatus);
+        size += 2 + CodedOutputStream.ComputeInt32Size(AccStatus);
       if (HasOfflineSaveSeconds)
-        num += 2 + CodedOutputStream.ComputeInt32Size(OfflineSaveSeconds);
+        size += 2 + CodedOutputStream.ComputeInt32Size(OfflineSaveSeconds);
       if (HasOfflineSendSeconds)
-        num += 2 + CodedOutputStream.ComputeInt32Size(OfflineSendSeconds);
+        size += 2 + CodedOutputStream.ComputeInt32Size(OfflineSendSeconds);
       if (HasOfflineMaxDegrees)
-        num += 2 + CodedOutputStream.ComputeInt32Size(OfflineMaxDegrees);
+        size += 2 + CodedOutputStream.ComputeInt32Size(OfflineMaxDegrees);
       if (HasOfflineMaxMeters)
-        num += 2 + CodedOutputStream.ComputeInt32Size(OfflineMaxMeters);
+        size += 2 + CodedOutputStream.ComputeInt32Size(OfflineMaxMeters);
       if (simCardNumber_ != null)
-        num += _single_simCardNumber_codec.CalculateSizeWithTag(SimCardNumber);
+        size += _single_simCardNumber_codec.CalculateSizeWithTag(SimCardNumber);
       if (HasBatteryPercentage)
-        num += 2 + CodedOutputStream.ComputeInt32Size(BatteryPercentage);
+        size += 2 + CodedOutputStream.ComputeInt32Size(BatteryPercentage);
       if (HasIsAfcValid)
-        num += 3;
+        size += 3;
       if (_unknownFields != null)
-        num += _unknownFields.CalculateSize();
-      return num;
+        size += _unknownFields.CalculateSize();
+      return size;
     }
 
     [DebuggerNonUserCode]
@@ -1217,9 +1217,9 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
     [DebuggerNonUserCode]
     [GeneratedCode("protoc", null)]
     void IBufferMessage.InternalMergeFrom(ref ParseContext input) {
-      uint num;
-      while ((num = input.ReadTag()) != 0U) {
-        switch (num) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0U) {
+        switch (tag) {
           default:
             _unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
@@ -1242,9 +1242,9 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
             LineNr = input.ReadInt32();
             break;
           case 58: {
-            string str = _single_stationNr_codec.Read(ref input);
-            if (stationNr_ == null || str != "")
-              StationNr = str;
+            string value = _single_stationNr_codec.Read(ref input);
+            if (stationNr_ == null || value != "")
+              StationNr = value;
             break;
           }
           case 64:
@@ -1272,9 +1272,9 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
             DeviceSnr = input.ReadInt32();
             break;
           case 130: {
-            string str = _single_sysVersion_codec.Read(ref input);
-            if (sysVersion_ == null || str != "")
-              SysVersion = str;
+            string value = _single_sysVersion_codec.Read(ref input);
+            if (sysVersion_ == null || value != "")
+              SysVersion = value;
             break;
           }
           case 136:
@@ -1338,9 +1338,9 @@ public sealed class AvlData : IMessage<AvlData>, IMessage, IEquatable<AvlData>, 
             OfflineMaxMeters = input.ReadInt32();
             break;
           case 298: {
-            string str = _single_simCardNumber_codec.Read(ref input);
-            if (simCardNumber_ == null || str != "")
-              SimCardNumber = str;
+            string value = _single_simCardNumber_codec.Read(ref input);
+            if (simCardNumber_ == null || value != "")
+              SimCardNumber = value;
             break;
           }
           case 304:
