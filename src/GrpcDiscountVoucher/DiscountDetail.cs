@@ -306,7 +306,7 @@ namespace GrpcDiscountVoucher {
       if (minAmount_ != null) hash ^= MinAmount.GetHashCode();
       if (isTotaly_ != null) hash ^= IsTotaly.GetHashCode();
       if (order_ != null) hash ^= Order.GetHashCode();
-      if (Type != 0) hash ^= Type.GetHashCode();
+      if (Type != ActionType.UnknownValue) hash ^= Type.GetHashCode();
       if (detailid_ != null) hash ^= Detailid.GetHashCode();
       if (FeeTypeName.Length != 0) hash ^= FeeTypeName.GetHashCode();
       if (_unknownFields != null) {
@@ -371,7 +371,7 @@ namespace GrpcDiscountVoucher {
       if (order_ != null) {
         _single_order_codec.WriteTagAndValue(ref output, Order);
       }
-      if (Type != 0) {
+      if (Type != ActionType.UnknownValue) {
         output.WriteRawTag(104);
         output.WriteEnum((int) Type);
       }
@@ -427,7 +427,7 @@ namespace GrpcDiscountVoucher {
       if (order_ != null) {
         size += _single_order_codec.CalculateSizeWithTag(Order);
       }
-      if (Type != 0) {
+      if (Type != ActionType.UnknownValue) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (detailid_ != null) {
@@ -498,7 +498,7 @@ namespace GrpcDiscountVoucher {
           Order = other.Order;
         }
       }
-      if (other.Type != 0) {
+      if (other.Type != ActionType.UnknownValue) {
         Type = other.Type;
       }
       if (other.detailid_ != null) {
